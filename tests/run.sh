@@ -1,7 +1,7 @@
 #!/bin/bash
 # Builds the site, starts it with start.sh, and checks the request page and its error path over HTTP.
 cd "$(dirname "$0")/.." || exit 2
-dotnet build src/Source/ECOMM/mf_Request_TPSL-1 || exit 1
+dotnet build src/Source/ECOMM/mf_Request_TPSL || exit 1
 setsid bash start.sh > /tmp/mf_request_tpsl-start.log 2>&1 &
 trap 'kill -- -$!' EXIT
 site=http://127.0.0.1:8080
@@ -19,7 +19,7 @@ check "empty field" "$page" 'id="ITC" type="hidden" value="NA"'
 check "missing field" "$page" 'id="checksum" type="hidden" value="NA"'
 check "form action" "$page" "method=\"post\" action=\"$bank\""
 
-log=src/Source/ECOMM/mf_Request_TPSL-1/App_Data/ErrorLog.txt
+log=src/Source/ECOMM/mf_Request_TPSL/App_Data/ErrorLog.txt
 before=$(cat $log 2>/dev/null)
 answer=$(curl -s -i -L "$site/requesttpsl.aspx?CRN=1")
 check "no BankURL" "$answer" "Location: /MFPGRedirect.aspx?Error=Y"
